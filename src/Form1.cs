@@ -20,6 +20,26 @@ namespace GUI
 	/// </summary>
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		public const string SOFTWARE_VERSION = "V1.0";
+		// Audio 2 Channel command byte
+		const byte CFGDATASIZE = 0x20;
+		bool DebugActive, DebugEnable, SerialNumberEnable, HDCPEncryptionEnable;
+		ToolTip ControlGroupToolTip, StatusGroupToolTip;
+
+		public Form1(string[] args)
+		{
+			InitializeComponent();
+			// -d shows the system log, -e with it engages the output, -s shows the serial number
+			// and -h the encryption control
+			foreach(string arg in args)
+			{
+				if(arg == "-d") DebugActive = true;
+				if(arg == "-e") DebugEnable = true;
+				if(arg == "-s") SerialNumberEnable = true;
+				if(arg == "-h") HDCPEncryptionEnable = true;
+			}
+		}
+
         #region Menu Items and Buttons
 		// Bootloader Mode
 		private void firmwareUpdateToolStripMenuItem_Click(object sender, System.EventArgs e) {
@@ -87,19 +107,7 @@ namespace GUI
 									}
 									else
 									{
-									try
-									{
-                                        // The serial number text is read as seconds since
-                                        // 1970-01-01. Text that is not a number, or is out of
-                                        // DateTime range, throws and falls back to the raw text.
-                                        DateTime str2 = new DateTime(1970, 1, 1, 0, 0, 0);
-                                        str2 = str2.AddSeconds(Convert.ToDouble(SerialNumber.Text));
-                                        str = str2.ToString() + " - (" + SerialNumber.Text + ")";
-                                    }
-                                    catch
-									{
-                                        str = SerialNumber.Text;
-									}
+									str = SerialNumberString();
 
 
 									FormAccess(false); // Disable the Main Form
@@ -231,6 +239,44 @@ namespace GUI
 		private void ToolBarExitButton_Click(object sender, System.EventArgs e)
 		{
 			Application.Exit();
+		}
+
+		private void FactoryDefaultMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if(USBClass.USBGetSuccess ==false ) return;
+
+			DialogResult result= MessageBox.Show("Restore the factory defaults?",
+							"Factory Default", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+			if(result == DialogResult.Yes)
+			{
+				Debug("Factory Default Selected\n");
+				USBClass.OutputReport03[1] = 0x11;
+				USBClass.USBSendReport(USBClass.SelectedUSBDevice);
+			}
+		}
+
+		private void AboutMenuItem_Click(object sender, System.EventArgs e)
+		{
+			USBClass.USBGetReport1(USBClass.SelectedUSBDevice, 0x10); // Get Version bytes
+			frmAbout frmStart = new frmAbout(SOFTWARE_VERSION, "Firmware - V" + (USBClass.InputReport01[6]/16).ToString("X") + "." + (USBClass.InputReport01[6]&0x0f).ToString("X"), "Serial # - " + SerialNumberString());
+			frmStart.ShowDialog();
+			frmStart.Dispose();
+		}
+
+		// Reads the unit's EDID, 32 bytes a request, into the grid and decodes it
+		private void GetInputReportButton_Click(object sender, System.EventArgs e)
+		{
+			if(USBClass.USBGetSuccess ==false ) return;
+
+			Debug("Get EDID Selected\n");
+			for(int i = 0; i < 256; i += 32)
+			{
+				USBClass.USBGetReport1(USBClass.SelectedUSBDevice, (byte)(0x20 + i / 32));
+				if(USBClass.USBGetSuccess ==false ) return;
+				for(int j = i; j < i + 32; j++)
+					BinInfo.Rows[j / 16].Cells[j % 16 + 1].Value = USBClass.InputReport01[2 + j - i].ToString("X2");
+			}
+			DecodeEDID();
 		}
         #endregion
         #region Misc Functions
@@ -378,6 +424,25 @@ namespace GUI
 				DevSelector.Items.Add(str2 + " - " + str);
             }
 		}
+		// A user's edit is written to the unit, text set from code is not
+		private void SerialNumber_TextChanged(object sender, System.EventArgs e)
+		{
+			uint Serial;
+			if((USBClass.FormUpdating == true) || (USBClass.USBGetSuccess == false) || !uint.TryParse(SerialNumber.Text, out Serial)) return;
+			USBClass.OutputReport03[1] = 0x0e;
+			BitConverter.GetBytes(Serial).CopyTo(USBClass.OutputReport03, 2);
+			USBClass.USBSendReport(USBClass.SelectedUSBDevice);
+		}
+
+		private void DeviceName_TextChanged(object sender, System.EventArgs e)
+		{
+			if((USBClass.FormUpdating == true) || (USBClass.USBGetSuccess == false)) return;
+			USBClass.OutputReport03[1] = 0x0f;
+			Array.Clear(USBClass.OutputReport03, 2, 62);
+			Encoding.ASCII.GetBytes(DeviceName.Text, 0, DeviceName.Text.Length, USBClass.OutputReport03, 2);
+			USBClass.USBSendReport(USBClass.SelectedUSBDevice);
+		}
+
 		private void DevSelector_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // Set the open device to the current selection
