@@ -65,7 +65,6 @@ namespace GUI
             this.LabelUpgradeStatus.AutoSize = true;
             this.LabelUpgradeStatus.Location = new System.Drawing.Point(12, 102);
             this.LabelUpgradeStatus.Name = "LabelUpgradeStatus";
-            this.LabelUpgradeStatus.Text = ".";
             // 
             // UpgradeProgress
             // 
@@ -94,6 +93,7 @@ namespace GUI
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoSize = true;
             this.CancelButton = this.UpgradeCancelButton;
             this.ClientSize = new System.Drawing.Size(324, 189);
             this.ControlBox = false;

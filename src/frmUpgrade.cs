@@ -26,7 +26,7 @@ namespace GUI
 
         private void UpgradeProgramButton_Click(object sender, EventArgs e)
         {
-            // Writes every flagged page to the unit in bootloader mode, 32 bytes a report (command 0x02)
+            // Writes every flagged page to the unit in bootloader mode, 32 bytes a report
             UpgradeProgramButton.Enabled = false;
             for (int Page = 0; Page < 126; Page++)
             {
