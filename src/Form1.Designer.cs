@@ -197,9 +197,9 @@ namespace GUI
                 MFGName.ForeColor = Color.Red;
             }
 
-            if ((EDIDBin[16] > 0 && EDIDBin[16] < 54) || EDIDBin[16] == 255)
+            if (EDIDBin[16] <= 54 || EDIDBin[16] == 255)
             {
-                if (EDIDBin[16] == 255)
+                if (EDIDBin[16] == 0 || EDIDBin[16] == 255)
                 {
                     MFGWeek.Text = "N/A";
                     MFGYear.Text = (EDIDBin[17] + 1990).ToString();
@@ -423,18 +423,9 @@ namespace GUI
             }
             if ((EDIDBin[24] & (128 + 64 + 32)) != 0)
             {
-                if ((EDIDBin[24] & 128) != 0)
-                {
-                    DPMSList.SetItemCheckState(0, ((EDIDBin[24] & 0x80) == 0) ? CheckState.Unchecked : CheckState.Checked);
-                }
-                if ((EDIDBin[24] & 64) != 0)
-                {
-                    DPMSList.SetItemCheckState(1, ((EDIDBin[24] & 0x40) == 0) ? CheckState.Unchecked : CheckState.Checked);
-                }
-                if ((EDIDBin[24] & 32) != 0)
-                {
-                    DPMSList.SetItemCheckState(2, ((EDIDBin[24] & 0x20) == 0) ? CheckState.Unchecked : CheckState.Checked);
-                }
+                DPMSList.SetItemCheckState(0, ((EDIDBin[24] & 0x80) == 0) ? CheckState.Unchecked : CheckState.Checked);
+                DPMSList.SetItemCheckState(1, ((EDIDBin[24] & 0x40) == 0) ? CheckState.Unchecked : CheckState.Checked);
+                DPMSList.SetItemCheckState(2, ((EDIDBin[24] & 0x20) == 0) ? CheckState.Unchecked : CheckState.Checked);
             }
             else
             {

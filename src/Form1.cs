@@ -21,8 +21,6 @@ namespace GUI
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 		public const string SOFTWARE_VERSION = "V1.0";
-		// Audio 2 Channel command byte
-		const byte CFGDATASIZE = 0x20;
 		bool DebugActive, DebugEnable, SerialNumberEnable, HDCPEncryptionEnable;
 		ToolTip ControlGroupToolTip, StatusGroupToolTip;
 
@@ -509,7 +507,7 @@ namespace GUI
 			LabelAudioBypassPB.Font = new System.Drawing.Font(LabelAudioBypassPB.Font,FontStyle.Regular);			
 			Label2ChnPB.Font = new System.Drawing.Font(Label2ChnPB.Font,FontStyle.Regular);
 			LabelMultiPB.Font = new System.Drawing.Font(LabelMultiPB.Font,FontStyle.Regular);
-			USBClass.OutputReport03[1] = CFGDATASIZE;
+			USBClass.OutputReport03[1] = 0x20;
 			USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 
 		}

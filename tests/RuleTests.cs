@@ -124,6 +124,15 @@ public class RuleTests : IDisposable
     }
 
     [Fact]
+    public void ASecondEDIDClearsThePowerSavingModesOfTheFirst()
+    {
+        Decode(24, 0x8A, true);
+        Environment.SetEnvironmentVariable("SLABHID_EDID", null);
+        Get<Button>(form, "GetInputReportButton").PerformClick();
+        Assert.Equal(new[] { 2 }, Get<CheckedListBox>(form, "DPMSList").CheckedIndices.Cast<int>());
+    }
+
+    [Fact]
     public void AnalogEDIDShowsItsSignalLevelAndSyncs()
     {
         Decode(20, 0x2E, true);
