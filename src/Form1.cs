@@ -115,7 +115,7 @@ namespace GUI
 									// bootloader product ID (34915) before the normal one (35096).
 									USBClass.OutputReport03[1] = 0x7f;
 									USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-									USBClass.LastUSBDevicesFound = (UInt32)0;
+									USBClass.LastUSBDevicesFound = 0;
 									Thread.Sleep(100);
 									timer1_Tick(sender,e); // Try to scan for the interface
 									LabelUSBError.Text = "Waiting for Bootloader!";
@@ -153,12 +153,12 @@ namespace GUI
 										frmUpgrade frmStart = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4]/16).ToString("X") +"." + (USBClass.InputReport01[4]&0x0f).ToString("X"), "Serial # - " + str);
 										try
 										{
-											DialogResult result1 = frmStart.ShowDialog();
+											frmStart.ShowDialog();
 										}
 										finally
 										{
 											if(frmStart != null)
-												((IDisposable)frmStart).Dispose();
+												frmStart.Dispose();
 										}
 									}
 									}
@@ -213,7 +213,7 @@ namespace GUI
 			{ // Toggle back to Normal mode no one will notice
 				USBClass.OutputReport03[1] = 0x05;
 				USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-				USBClass.LastUSBDevicesFound = (UInt32)0;
+				USBClass.LastUSBDevicesFound = 0;
 				USBClass.USBDeviceMode = 1;
 				Thread.Sleep(100);
 				int WaitTime = 0;
@@ -227,7 +227,7 @@ namespace GUI
 			}
 			// Zero forces the timer to redo the bootloader-first search and rebuild the device
 			// list.
-			USBClass.LastUSBDevicesFound = (UInt32)0;
+			USBClass.LastUSBDevicesFound = 0;
 			timer1_Tick(sender,e); // Try to scan for the interface
 
 			FormAccess(true); // Enable the Main Form
@@ -304,7 +304,7 @@ namespace GUI
 		{
 			DataGridViewCellStyle ColumnHeaderStyle = new DataGridViewCellStyle();
 			ColumnHeaderStyle.Font = new Font(Font, FontStyle.Bold);
-			Font SmallFont = new Font(Font.Name, (float)Font.Size-1, Font.Style, Font.Unit, Font.GdiCharSet, Font.GdiVerticalFont);
+			Font SmallFont = new Font(Font.Name, Font.Size-1, Font.Style, Font.Unit, Font.GdiCharSet, Font.GdiVerticalFont);
 			BinInfo.SuspendLayout();
 			BinInfo.Columns.Clear();
 			BinInfo.Rows.Clear();
@@ -362,7 +362,7 @@ namespace GUI
 				// wakes up the controller if it's asleep by commanding a i2c transaction
 				// Also starts the timer rate to 500mS
 				OutputEnabled.Checked = true;		// check the chack box
-				TimerInterval.Value = (decimal)500;	// Reset the update rate
+				TimerInterval.Value = 500;	// Reset the update rate
 			}
 
 	// These controls can't be enabled - most of the time (need a product with hardware enabled)
@@ -411,7 +411,7 @@ namespace GUI
 				// The library indexes devices from 0 while SelectedUSBDevice counts from 1. A
 				// non-zero return means the string could not be read. The product ID depends on
 				// whether the units are in bootloader or normal mode.
-				if(SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(i-1,(ushort)4292, (ushort)((USBClass.USBDeviceMode == 1U)?35096:34915), 0x06, str2, 0x104)!=0)
+				if(SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(i-1,4292, (ushort)((USBClass.USBDeviceMode == 1U)?35096:34915), 0x06, str2, 0x104)!=0)
 					str2.Append("Unknown");
 				// Control characters are removed so each entry stays on one line.
 				str2.Replace("\t","");
@@ -653,7 +653,7 @@ namespace GUI
 				else USBClass.USBDeviceMode = 0;
 			}
 			else	// Single Device - Poll for Bootloader or normal operation.
-				USBClass.USBDevicesAttached = Hid.GetNumHidDevices((ushort)4292, (ushort)((USBClass.USBDeviceMode == 1U)?35096:34915));
+				USBClass.USBDevicesAttached = Hid.GetNumHidDevices(4292, (ushort)((USBClass.USBDeviceMode == 1U)?35096:34915));
 
 			try // catch shony USB cable conections
 			{
@@ -739,7 +739,7 @@ namespace GUI
 				} // USBDevicesAttached > 0
 
 			}
-			catch (System.Exception SniffUSBConnection) {
+			catch (System.Exception) {
 				// catch shony USB cable conections
 				LabelUSBError.BackColor = Color.Red;
 				LabelUSBError.Text = "Unexpected Error";
@@ -759,12 +759,12 @@ namespace GUI
 				// the same interval again. Polling is 100 ms with output off and 500 ms with it
 				// on.
 				timer1.Interval = 100;			// auto adjust timer to faster speed
-				TimerInterval.Value = (decimal)100;
+				TimerInterval.Value = 100;
 			}
 			else
 			{	// Transmit enabled via checkbox
 				timer1.Interval = 500;			// auto adjust timer to slower speed
-				TimerInterval.Value = (decimal)500;
+				TimerInterval.Value = 500;
 			}
 		}
         #endregion

@@ -58,7 +58,7 @@ namespace GUI
 		public StringBuilder GetDeviceString(uint Device)
 		{
 			StringBuilder str = new StringBuilder(261);
-			SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(Device-1,(ushort)4292, (ushort)((USBClass.USBDeviceMode == 1U)?35096:34915), 0x04, str, 0x104);
+			SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(Device-1,4292, (ushort)((USBClass.USBDeviceMode == 1U)?35096:34915), 0x04, str, 0x104);
 			return str;
 		}
 
