@@ -76,9 +76,9 @@ namespace GUI
 				// The serial number text is read as seconds since
 				// 1970-01-01. Text that is not a number, or is out of
 				// DateTime range, throws and falls back to the raw text.
-				DateTime str2 = new DateTime(1970, 1, 1, 0, 0, 0);
-				str2 = str2.AddSeconds(Convert.ToDouble(SerialNumber.Text));
-				return str2.ToString() + " - (" + SerialNumber.Text + ")";
+				DateTime SerialTimeStamp = new DateTime(1970, 1, 1, 0, 0, 0);
+				SerialTimeStamp = SerialTimeStamp.AddSeconds(Convert.ToDouble(SerialNumber.Text));
+				return SerialTimeStamp.ToString() + " - (" + SerialNumber.Text + ")";
 			}
 			catch
 			{
