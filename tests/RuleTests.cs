@@ -6,7 +6,7 @@ using GUI;
 using Xunit;
 using static UI;
 
-// The rules that the jobs rest on: finding units, the firmware image checks, the EDID decoding
+// The rules that the features rest on: finding units, the firmware image checks, the EDID decoding
 public class RuleTests : IDisposable
 {
     Form1 form;

@@ -7,15 +7,15 @@ using GUI;
 using Xunit;
 using static UI;
 
-// One test a job of JOBS.md, through the main window as a user drives it
-public class JobTests : IDisposable
+// One test a feature, through the main window as a user drives it
+public class FeatureTests : IDisposable
 {
     Form1 form;
 
     public void Dispose() => form?.Dispose();
 
     [Fact]
-    public void J01_StartsScanningWithEmptyGridAndControlsOff()
+    public void StartsScanningWithEmptyGridAndControlsOff()
     {
         form = Open("");
         Tick(form);
@@ -31,7 +31,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J02_SwitchesShowLogOutputSerialAndEncryption()
+    public void SwitchesShowLogOutputSerialAndEncryption()
     {
         form = Open("", "-d", "-e", "-s", "-h");
         Assert.True(Get<TextBox>(form, "SystemLog").Visible);
@@ -46,7 +46,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J03_FindsAUnitAndSeesItRemoved()
+    public void FindsAUnitAndSeesItRemoved()
     {
         form = Open("", "-d");
         Plug("1300000003");
@@ -63,7 +63,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J04_SelectorListsUnitsAndOpensTheChosenOne()
+    public void SelectorListsUnitsAndOpensTheChosenOne()
     {
         form = Open("1300000041\n1300000042");
         var selector = Get<ComboBox>(form, "DevSelector");
@@ -76,7 +76,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J05_StatusReportLightsLEDsAndMarksActiveControls()
+    public void StatusReportLightsLEDsAndMarksActiveControls()
     {
         form = Open("1300000005");
         Tick(form);
@@ -90,7 +90,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J06_VideoEDIDEmulateAndPassThru()
+    public void VideoEDIDEmulateAndPassThru()
     {
         form = Open("1300000006");
         Tick(form);
@@ -103,7 +103,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J07_AudioEDIDModes()
+    public void AudioEDIDModes()
     {
         form = Open("1300000007");
         Tick(form);
@@ -119,7 +119,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J08_MutesShowRedWhileOn()
+    public void MutesShowRedWhileOn()
     {
         form = Open("1300000008");
         Tick(form);
@@ -132,7 +132,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J09_MiscCycleHPDDDCHPDAndEncryption()
+    public void MiscCycleHPDDDCHPDAndEncryption()
     {
         form = Open("1300000009", "-h");
         Tick(form);
@@ -152,7 +152,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J10_WriteEDIDOnlyAfterYes()
+    public void WriteEDIDOnlyAfterYes()
     {
         form = Open("1300000010");
         Tick(form);
@@ -165,7 +165,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J11_GetReadsTheEDIDIntoTheGridAndDecodesIt()
+    public void GetReadsTheEDIDIntoTheGridAndDecodesIt()
     {
         form = Open("1300000011");
         Tick(form);
@@ -188,7 +188,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J12_FirmwareUpdateProgramsTheUnitThroughItsBootloader()
+    public void FirmwareUpdateProgramsTheUnitThroughItsBootloader()
     {
         form = Open("1300000012");
         Tick(form);
@@ -203,7 +203,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J13_AboutShowsVersionsAndHandsTheLinkToExplorer()
+    public void AboutShowsVersionsAndHandsTheLinkToExplorer()
     {
         form = Open("1300000013");
         Tick(form);
@@ -226,7 +226,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J14_FactoryDefaultRestoresTheUnitAfterConfirmation()
+    public void FactoryDefaultRestoresTheUnitAfterConfirmation()
     {
         form = Open("1300000014");
         Tick(form);
@@ -244,7 +244,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J15_UserEditsOfSerialAndNameAreWrittenToTheUnit()
+    public void UserEditsOfSerialAndNameAreWrittenToTheUnit()
     {
         form = Open("1300000015");
         Tick(form);
@@ -260,7 +260,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J16_PollingIntervalAndOutputCheckBoxSetTheTimer()
+    public void PollingIntervalAndOutputCheckBoxSetTheTimer()
     {
         form = Open("");
         var timer = Get<Timer>(form, "timer1");
@@ -275,7 +275,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J17_DebugLinesAppearInTheShownLog()
+    public void DebugLinesAppearInTheShownLog()
     {
         form = Open("1300000017", "-d");
         Tick(form);
@@ -284,7 +284,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J18_GroupsShowTheirHelp()
+    public void GroupsShowTheirHelp()
     {
         form = Open("");
         var tip = Get<ToolTip>(form, "ControlGroupToolTip");
@@ -295,7 +295,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void J19_ExitEndsTheProgram()
+    public void ExitEndsTheProgram()
     {
         form = new Form1(new string[0]);
         bool ended = true;
