@@ -536,7 +536,7 @@ namespace GUI
 			if(USBClass.USBGetSuccess ==false ) return;
 			
 			Debug("Source Hot Plug Selected\n");
-			SrcHPDPB.ImageIndex = 0;
+			SrcHPDPB.ImageIndex = (int)PBSTATES.PBOFF;
 			USBClass.OutputReport03[1] = 6;
 			USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 		}
